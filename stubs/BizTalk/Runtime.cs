@@ -157,6 +157,8 @@ namespace Microsoft.XLANGs.Core
 {
     using System;
     using System.Web.Services.Description;
+    using System.Xml;
+    using Microsoft.XLANGs.BaseTypes;
 
     public sealed class OperationInfo
     {
@@ -174,28 +176,43 @@ namespace Microsoft.XLANGs.Core
         public Type ResponseType { get; }
     }
 
+    // The host's side of the ports: it delivers what a port receives and takes what it sends.
     public interface IServiceProxy
     {
+        void Send(int port, OperationInfo operation, XmlDocument document);
+
+        XmlDocument Receive(int port, OperationInfo operation);
     }
 
     public abstract class PortBase
     {
+        private readonly int portInfo;
+        private readonly IServiceProxy serviceProxy;
+
         protected PortBase(int portInfo, IServiceProxy s)
         {
-            PortInfo = portInfo;
-            ServiceProxy = s;
+            this.portInfo = portInfo;
+            serviceProxy = s;
         }
 
         protected PortBase(PortBase p)
-            : this(p.PortInfo, p.ServiceProxy)
+            : this(p.portInfo, p.serviceProxy)
         {
         }
 
-        public int PortInfo { get; }
-
-        public IServiceProxy ServiceProxy { get; }
-
         public abstract PortBase Clone();
+
+        public void Send(OperationInfo operation, XLANGMessage message)
+        {
+            serviceProxy.Send(portInfo, operation, message.Part);
+        }
+
+        // What a one-way operation receives is its request; on a request-response operation the
+        // orchestration sends the request, so what it receives is the response.
+        public XLANGMessage Receive(OperationInfo operation)
+        {
+            return (XLANGMessage)Activator.CreateInstance(operation.ResponseType ?? operation.RequestType, serviceProxy.Receive(portInfo, operation));
+        }
     }
 }
 
