@@ -29,17 +29,14 @@ namespace ProcessEmployee
         
         // Copies through the copy constructor, keeping the same port info and proxy.
         public override Microsoft.XLANGs.Core.PortBase Clone() {
-            EmployeeInPortType clonedPort;
-            clonedPort = new EmployeeInPortType(this);
-            return clonedPort;
+            return new EmployeeInPortType(this);
         }
         
         // A fresh table per read, keyed by the operation name "Input", which must match the
         // attribute.
         public static System.Collections.Hashtable OperationsInformation {
             get {
-                System.Collections.Hashtable operationHash;
-                operationHash = new System.Collections.Hashtable();
+                System.Collections.Hashtable operationHash = new System.Collections.Hashtable();
                 operationHash["Input"] = Input;
                 return operationHash;
             }

@@ -29,17 +29,14 @@ namespace ProcessEmployee
         
         // Copies through the copy constructor, keeping the same port info and proxy.
         public override Microsoft.XLANGs.Core.PortBase Clone() {
-            EmployeeOutPortType clonedPort;
-            clonedPort = new EmployeeOutPortType(this);
-            return clonedPort;
+            return new EmployeeOutPortType(this);
         }
         
         // A fresh table per read, keyed by "Output", which must match the attribute's operation
         // name.
         public static System.Collections.Hashtable OperationsInformation {
             get {
-                System.Collections.Hashtable operationHash;
-                operationHash = new System.Collections.Hashtable();
+                System.Collections.Hashtable operationHash = new System.Collections.Hashtable();
                 operationHash["Output"] = Output;
                 return operationHash;
             }

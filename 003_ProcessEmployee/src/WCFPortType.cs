@@ -31,17 +31,14 @@ namespace ProcessEmployee
         // Clone goes through the copy constructor, so a copy keeps the port info and service proxy
         // of this port.
         public override Microsoft.XLANGs.Core.PortBase Clone() {
-            WCFPortType clonedPort;
-            clonedPort = new WCFPortType(this);
-            return clonedPort;
+            return new WCFPortType(this);
         }
         
         // Builds a new table on every read, so callers may change the result without touching the
         // shared operation entry.
         public static System.Collections.Hashtable OperationsInformation {
             get {
-                System.Collections.Hashtable operationHash;
-                operationHash = new System.Collections.Hashtable();
+                System.Collections.Hashtable operationHash = new System.Collections.Hashtable();
                 operationHash["RetrieveEmployeeInfo"] = RetrieveEmployeeInfo;
                 return operationHash;
             }
