@@ -17,7 +17,7 @@ namespace ProcessEmployee
         
         // The null response type marks this operation one-way; giving it a type would contradict
         // the OneWay flow.
-        public static Microsoft.XLANGs.Core.OperationInfo Input = new Microsoft.XLANGs.Core.OperationInfo("Input", System.Web.Services.Description.OperationFlow.OneWay, typeof(EmployeeInPortType), typeof(__messagetype_EmployeeSchemas_EmployeeInfo), ((System.Type)(null)), new System.Type[0], new string[0]);
+        public static Microsoft.XLANGs.Core.OperationInfo Input = new Microsoft.XLANGs.Core.OperationInfo("Input", System.Web.Services.Description.OperationFlow.OneWay, typeof(EmployeeInPortType), typeof(__messagetype_EmployeeSchemas_EmployeeInfo), null, new System.Type[0], new string[0]);
 
         public EmployeeInPortType(int portInfo, Microsoft.XLANGs.Core.IServiceProxy s) : 
                 base(portInfo, s) {

@@ -17,7 +17,7 @@ namespace ProcessEmployee
         
         // Null response type matches the OneWay flow; a response type would describe a different
         // pattern.
-        public static Microsoft.XLANGs.Core.OperationInfo Output = new Microsoft.XLANGs.Core.OperationInfo("Output", System.Web.Services.Description.OperationFlow.OneWay, typeof(EmployeeOutPortType), typeof(__messagetype_EmployeeSchemas_EmployeeInfo), ((System.Type)(null)), new System.Type[0], new string[0]);
+        public static Microsoft.XLANGs.Core.OperationInfo Output = new Microsoft.XLANGs.Core.OperationInfo("Output", System.Web.Services.Description.OperationFlow.OneWay, typeof(EmployeeOutPortType), typeof(__messagetype_EmployeeSchemas_EmployeeInfo), null, new System.Type[0], new string[0]);
 
         public EmployeeOutPortType(int portInfo, Microsoft.XLANGs.Core.IServiceProxy s) : 
                 base(portInfo, s) {
